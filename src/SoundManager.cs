@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class SoundManager : MonoBehaviour {
+
+    public AudioSource click;
+
+    public void playSound()
+    {
+        click.Play();
+    }
+}
